@@ -88,7 +88,7 @@ namespace ASP
         [DebuggerNonUserCodeAttribute()]
         private System.Web.UI.LiteralControl __BuildControl__control206() {
             System.Web.UI.LiteralControl @__ctrl;
-            @__ctrl = new System.Web.UI.LiteralControl("\r\n                                        <table border=\"0\"1style=\"width: 100%;\" cellspacing=\"9\" cellpadding=\"8\">\r\n                                            <tr>\r\n                                                <td align=\"center\" bgcolor=\"#003366\" colspan=\"4\" style=\"height: 40px;\">\r\n                                                    <font color=\"#fff\"><b>Ancillary Work/Composit Unit - Work Order Entry</b></font>\r\n                                                </td>\r\n                                            </tr>\r\n                                            <tr>\r\n                                                <td align=\"center\" colspan=\"4\" style=\"height: 40px;\">\r\n                                                    \r\n                                                </td>\r\n                                            </tr>\r\n                                            <td style=\"text-align: left;\">\r\n                                                    <b>ULB : </b> </td><td align=\"left\">\r\n                                                        ");
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n                                        <table border=\"0\" style=\"width: 100%;\" cellspacing=\"9\" cellpadding=\"8\">\r\n                                            <tr>\r\n                                                <td align=\"center\" bgcolor=\"#003366\" colspan=\"4\" style=\"height: 40px;\">\r\n                                                    <font color=\"#fff\"><b>Ancillary Work/Composit Unit - Work Order Entry</b></font>\r\n                                                </td>\r\n                                            </tr>\r\n                                            <tr>\r\n                                                <td align=\"center\" colspan=\"4\" style=\"height: 40px;\">\r\n                                                    \r\n                                                </td>\r\n                                            </tr>\r\n                                            <td style=\"text-align: left;\">\r\n                                                    <b>ULB : </b> </td><td align=\"left\">\r\n                                                        ");
             @__ctrl.TemplateControl = this;
             __PageInspector_SetTraceData(new object[] {
             @__ctrl,
@@ -789,6 +789,119 @@ namespace ASP
             (int)176,
             false});
             return @__ctrl;
+        }
+        
+        [DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ImageButton __BuildControlImageButton15() {
+            System.Web.UI.WebControls.ImageButton @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.ImageButton();
+            this.ImageButton15 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "ImageButton15";
+            // Unlike ImageButton14 this button is enabled, so the work order date calendar opens.
+            @__ctrl.ImageUrl = "~/images/cal.gif";
+            return @__ctrl;
+        }
+        
+        /// <summary>
+        /// This container groups the work order date parts in the same order as div1.
+        /// </summary>
+        [DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControldiv2() {
+            System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl;
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlGenericControl("div");
+            this.div2 = @__ctrl;
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ID = "div2";
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "display:inline");
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(this.__BuildControl__control223());
+            @__parser.AddParsedSubObject(this.__BuildControlCalendarExtender15());
+            @__parser.AddParsedSubObject(this.__BuildControl__control224());
+            @__parser.AddParsedSubObject(this.__BuildControltxtworkorderdate());
+            @__parser.AddParsedSubObject(this.__BuildControlImageButton15());
+            // The trailing spacing is the same text as div1's, so its builder serves both.
+            @__parser.AddParsedSubObject(this.__BuildControl__control214());
+            return @__ctrl;
+        }
+        
+        [DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control225() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n\t<div class=\"left-side-bar\">\r\n\t\t<div class=\"menu-block customscroll\">\r\n\t\t\t<div class=\"sidebar-menu\">\r\n\t\t\t\t<ul id=\"accordion-menu\">\r\n\t\t\t\t\t<li class=\"dropdown\">\r\n\t\t\t\t\t\t<ul class=\"submenu\">\r\n\t\t\t\t\t\t\t<li>");
+            return @__ctrl;
+        }
+        
+        [DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control226() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n                                                </td>\r\n                                            </tr>\r\n                                        </table>\r\n         </div>\r\n\t\t</div>\r\n\t</div>\r\n");
+            return @__ctrl;
+        }
+        
+        /// <summary>
+        /// Every list and box that posts back sits inside this server form.
+        /// </summary>
+        [DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlForm __BuildControlform1() {
+            System.Web.UI.HtmlControls.HtmlForm @__ctrl;
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlForm();
+            this.form1 = @__ctrl;
+            @__ctrl.ID = "form1";
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(this.__BuildControl__control225());
+            @__parser.AddParsedSubObject(this.__BuildControlA923());
+            @__parser.AddParsedSubObject(this.__BuildControl__control203());
+            @__parser.AddParsedSubObject(this.__BuildControl__control204());
+            @__parser.AddParsedSubObject(this.__BuildControl__control206());
+            @__parser.AddParsedSubObject(this.__BuildControlddlULB());
+            @__parser.AddParsedSubObject(this.__BuildControl__control207());
+            @__parser.AddParsedSubObject(this.__BuildControlddlDumpsite());
+            @__parser.AddParsedSubObject(this.__BuildControl__control208());
+            @__parser.AddParsedSubObject(this.__BuildControlddlNamoftheWork());
+            @__parser.AddParsedSubObject(this.__BuildControl__control209());
+            @__parser.AddParsedSubObject(this.__BuildControlddlTenderID());
+            @__parser.AddParsedSubObject(this.__BuildControl__control210());
+            @__parser.AddParsedSubObject(this.__BuildControltxtTenderNITNo());
+            @__parser.AddParsedSubObject(this.__BuildControl__control211());
+            @__parser.AddParsedSubObject(this.__BuildControldiv1());
+            @__parser.AddParsedSubObject(this.__BuildControl__control215());
+            @__parser.AddParsedSubObject(this.__BuildControltxtTenderAmt());
+            @__parser.AddParsedSubObject(this.__BuildControl__control216());
+            @__parser.AddParsedSubObject(this.__BuildControlCompareValidator2());
+            @__parser.AddParsedSubObject(this.__BuildControl__control217());
+            @__parser.AddParsedSubObject(this.__BuildControlddlworkorderissued());
+            @__parser.AddParsedSubObject(this.__BuildControl__control221());
+            @__parser.AddParsedSubObject(this.__BuildControltxtworkorderno());
+            @__parser.AddParsedSubObject(this.__BuildControl__control222());
+            @__parser.AddParsedSubObject(this.__BuildControldiv2());
+            @__parser.AddParsedSubObject(this.__BuildControl__control226());
+            return @__ctrl;
+        }
+        
+        [DebuggerNonUserCodeAttribute()]
+        private void @__BuildControlTree(ancillaryworkorderentry_aspx @__ctrl) {
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("<!DOCTYPE html>\r\n\r\n<html xmlns=\"http://www.w3.org/1999/xhtml\">\r\n<head>\r\n    <title>Ancillary Work/Composit Unit - Work Order Entry</title>\r\n</head>\r\n<body>\r\n    "));
+            @__parser.AddParsedSubObject(this.__BuildControlform1());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n</body>\r\n</html>\r\n"));
+        }
+        
+        [DebuggerNonUserCodeAttribute()]
+        public ancillaryworkorderentry_aspx() {
+            // Without the path, "~/images/cal.gif" would be sent to the browser unresolved.
+            ((global::sbm.ancillaryworkorderentry)(this)).AppRelativeVirtualPath = "~/ancillaryworkorderentry.aspx";
+        }
+        
+        [DebuggerNonUserCodeAttribute()]
+        protected override void FrameworkInitialize() {
+            base.FrameworkInitialize();
+            this.@__BuildControlTree(this);
+        }
+        
+        // Feeds Visual Studio's Page Inspector with each control's place in the .aspx. No Page
+        // Inspector is loaded on this host, so there is nothing to record.
+        private void __PageInspector_SetTraceData(object[] traceData) {
         }
     }
 }

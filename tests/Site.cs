@@ -1,0 +1,52 @@
+using System;
+using System.Collections.Generic;
+using System.Net;
+using System.Net.Http;
+using System.Text.RegularExpressions;
+using System.Threading.Tasks;
+
+// The started site, reached over HTTP as a browser would: test.sh sets SITE_URL.
+public static class Site
+{
+    public static readonly HttpClient Client = new HttpClient { BaseAddress = new Uri(Environment.GetEnvironmentVariable("SITE_URL") ?? "http://127.0.0.1:8090/") };
+
+    public const string Page = "ancillaryworkorderentry.aspx";
+
+    public static Task<string> Get() => Client.GetStringAsync(Page);
+
+    // Posts the form back with what the browser would send: every input and the selected option
+    // of every list, with the given fields changed.
+    public static async Task<string> Post(string page, params (string Name, string Value)[] changes)
+    {
+        var fields = new Dictionary<string, string>();
+        foreach (Match input in Regex.Matches(page, "<input ([^>]*)/>"))
+        {
+            string type = Attribute(input.Value, "type");
+            if (type == "hidden" || type == "text")
+                fields[Attribute(input.Value, "name")] = Attribute(input.Value, "value") ?? "";
+        }
+        foreach (Match list in Regex.Matches(page, "<select name=\"(\\w+)\"[^>]*>(.*?)</select>", RegexOptions.Singleline))
+        {
+            Match option = Regex.Match(list.Groups[2].Value, "<option selected=\"selected\" value=\"([^\"]*)\"");
+            if (!option.Success)
+                option = Regex.Match(list.Groups[2].Value, "<option value=\"([^\"]*)\"");
+            if (option.Success)
+                fields[list.Groups[1].Value] = WebUtility.HtmlDecode(option.Groups[1].Value);
+        }
+        foreach (var (name, value) in changes)
+            fields[name] = value;
+        var response = await Client.PostAsync(Page, new FormUrlEncodedContent(fields));
+        response.EnsureSuccessStatusCode();
+        return await response.Content.ReadAsStringAsync();
+    }
+
+    // A postback raised by a list, as its AutoPostBack script sends it.
+    public static Task<string> Choose(string page, string list, string value) =>
+        Post(page, (list, value), ("__EVENTTARGET", list));
+
+    public static string Attribute(string tag, string name)
+    {
+        Match match = Regex.Match(tag, "\\b" + name + "=\"([^\"]*)\"");
+        return match.Success ? WebUtility.HtmlDecode(match.Groups[1].Value) : null;
+    }
+}
