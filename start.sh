@@ -5,6 +5,7 @@ set -e
 root=$(cd "$(dirname "$0")" && pwd)
 PORT=${PORT:-8080}
 FCGI_PORT=${FCGI_PORT:-$((PORT + 1))}
+[ -f "$root/src/App_Data/sbm.db" ] || sqlite3 "$root/src/App_Data/sbm.db" < "$root/src/App_Data/schema.sql"
 dotnet build "$root/src/sbm.csproj" -nologo -v q
 run=$(mktemp -d)
 mkdir "$run/tmp"

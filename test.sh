@@ -1,9 +1,10 @@
 #!/usr/bin/env bash
 # Builds the site, starts it on its own port (TEST_PORT, default 8090), runs the tests against it
-# and stops it, whatever the result.
+# and stops it, whatever the result. The site's database starts anew from schema.sql.
 root=$(cd "$(dirname "$0")" && pwd)
 export PORT=${TEST_PORT:-8090}
 export SITE_URL=http://127.0.0.1:$PORT/
+rm -f "$root/src/App_Data/sbm.db"
 "$root/start.sh" &
 site=$!
 trap 'kill $site; wait $site' EXIT

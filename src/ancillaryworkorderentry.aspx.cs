@@ -1,8 +1,11 @@
 using System;
+using System.Configuration;
+using System.Globalization;
 using System.Web.UI;
 using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using AjaxControlToolkit;
+using Mono.Data.Sqlite;
 
 namespace sbm
 {
@@ -28,20 +31,77 @@ namespace sbm
         protected TextBox txtworkorderdate;
         protected ImageButton ImageButton15;
 
+        protected void Page_Load(object sender, EventArgs e)
+        {
+            if (!IsPostBack)
+            {
+                Fill(ddlULB, "SELECT ulb_id, ulb_name FROM ulb ORDER BY ulb_name", null);
+                ddlULB_SelectedIndexChanged(sender, e);
+            }
+        }
+
+        // Each choice rebuilds the list below it, which then empties everything further down.
         protected void ddlULB_SelectedIndexChanged(object sender, EventArgs e)
         {
+            Fill(ddlDumpsite, "SELECT dumpsite_id, dumpsite_name FROM dumpsite WHERE ulb_id = @id ORDER BY dumpsite_name", ddlULB.SelectedValue);
+            ddlDumpsite_SelectedIndexChanged(sender, e);
         }
 
         protected void ddlDumpsite_SelectedIndexChanged(object sender, EventArgs e)
         {
+            Fill(ddlNamoftheWork, "SELECT work_id, work_name FROM work WHERE dumpsite_id = @id ORDER BY work_name", ddlDumpsite.SelectedValue);
+            ddlNamoftheWork_SelectedIndexChanged(sender, e);
         }
 
         protected void ddlNamoftheWork_SelectedIndexChanged(object sender, EventArgs e)
         {
+            Fill(ddlTenderID, "SELECT tender_id, tender_ref FROM tender WHERE work_id = @id ORDER BY tender_ref", ddlNamoftheWork.SelectedValue);
+            ddlTenderID_SelectedIndexChanged(sender, e);
         }
 
         protected void ddlTenderID_SelectedIndexChanged(object sender, EventArgs e)
         {
+            txtTenderNITNo.Text = txtTenderNITDate.Text = txtTenderAmt.Text = "";
+            if (ddlTenderID.SelectedValue == "0")
+                return;
+            using (SqliteConnection connection = Connect())
+            using (SqliteCommand command = new SqliteCommand("SELECT nit_no, nit_date, amount FROM tender WHERE tender_id = @id", connection))
+            {
+                command.Parameters.AddWithValue("@id", ddlTenderID.SelectedValue);
+                using (SqliteDataReader reader = command.ExecuteReader())
+                {
+                    reader.Read();
+                    txtTenderNITNo.Text = reader.GetString(0);
+                    txtTenderNITDate.Text = DateTime.ParseExact(reader.GetString(1), "yyyy-MM-dd", CultureInfo.InvariantCulture)
+                        .ToString(CalendarExtender14.Format, CultureInfo.InvariantCulture);
+                    txtTenderAmt.Text = reader.GetDouble(2).ToString();
+                }
+            }
+        }
+
+        private static SqliteConnection Connect()
+        {
+            SqliteConnection connection = new SqliteConnection(ConfigurationManager.ConnectionStrings["sbm"].ConnectionString);
+            connection.Open();
+            return connection;
+        }
+
+        // Fills the list with "--Select--" (value 0) and the rows (id, name) of the query for the
+        // chosen parent @id; while the parent is at "--Select--", the list holds nothing else.
+        private static void Fill(DropDownList list, string sql, string parent)
+        {
+            list.Items.Clear();
+            list.Items.Add(new ListItem("--Select--", "0"));
+            if (parent == "0")
+                return;
+            using (SqliteConnection connection = Connect())
+            using (SqliteCommand command = new SqliteCommand(sql, connection))
+            {
+                command.Parameters.AddWithValue("@id", parent);
+                using (SqliteDataReader reader = command.ExecuteReader())
+                    while (reader.Read())
+                        list.Items.Add(new ListItem(reader.GetString(1), reader.GetValue(0).ToString()));
+            }
         }
     }
 }

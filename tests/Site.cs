@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Net;
 using System.Net.Http;
 using System.Text.RegularExpressions;
@@ -43,6 +44,17 @@ public static class Site
     // A postback raised by a list, as its AutoPostBack script sends it.
     public static Task<string> Choose(string page, string list, string value) =>
         Post(page, (list, value), ("__EVENTTARGET", list));
+
+    // The options of a list, each as "value=text".
+    public static string[] Options(string page, string list)
+    {
+        string options = Regex.Match(page, "<select name=\"" + list + "\"[^>]*>(.*?)</select>", RegexOptions.Singleline).Groups[1].Value;
+        return Regex.Matches(options, "value=\"([^\"]*)\">([^<]*)<").Select(o => WebUtility.HtmlDecode(o.Groups[1].Value + "=" + o.Groups[2].Value)).ToArray();
+    }
+
+    // The value of a text box.
+    public static string Text(string page, string id) =>
+        Attribute(Regex.Match(page, "<input [^>]*id=\"" + id + "\"[^>]*>").Value, "value") ?? "";
 
     public static string Attribute(string tag, string name)
     {

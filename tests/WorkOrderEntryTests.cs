@@ -18,4 +18,68 @@ public class WorkOrderEntryTests
         Assert.True(response.IsSuccessStatusCode);
         Assert.Equal("image/gif", response.Content.Headers.ContentType.MediaType);
     }
+
+    [Fact]
+    public async Task PageListsTheUlbsAndChoosingOneListsOnlyItsDumpsites()
+    {
+        string page = await Site.Get();
+        Assert.Equal(new[] { "0=--Select--", "1=Eastfield Municipality", "2=Westbrook Corporation" }, Site.Options(page, "ddlULB"));
+        Assert.Equal(new[] { "0=--Select--" }, Site.Options(page, "ddlDumpsite"));
+
+        page = await Site.Choose(page, "ddlULB", "1");
+
+        Assert.Equal(new[] { "0=--Select--", "1=Eastfield North Dumpsite", "2=Eastfield South Dumpsite" }, Site.Options(page, "ddlDumpsite"));
+        Assert.Equal(new[] { "0=--Select--" }, Site.Options(page, "ddlNamoftheWork"));
+    }
+
+    [Fact]
+    public async Task ChoosingADumpsiteListsOnlyItsWorks()
+    {
+        string page = await Site.Choose(await Site.Get(), "ddlULB", "1");
+
+        page = await Site.Choose(page, "ddlDumpsite", "1");
+
+        Assert.Equal(new[] { "0=--Select--", "1=Biomining of legacy waste", "2=Composting unit" }, Site.Options(page, "ddlNamoftheWork"));
+        Assert.Equal(new[] { "0=--Select--" }, Site.Options(page, "ddlTenderID"));
+    }
+
+    [Fact]
+    public async Task ChoosingAWorkListsOnlyItsTenders()
+    {
+        string page = await Site.Choose(await Site.Choose(await Site.Get(), "ddlULB", "1"), "ddlDumpsite", "1");
+
+        page = await Site.Choose(page, "ddlNamoftheWork", "1");
+
+        Assert.Equal(new[] { "0=--Select--", "1=T-2026-011", "2=T-2026-012" }, Site.Options(page, "ddlTenderID"));
+    }
+
+    [Fact]
+    public async Task ChoosingATenderShowsItsNitNoNitDateAndAmount()
+    {
+        string page = await ChooseTender();
+
+        Assert.Equal("NIT/EF/2026/11", Site.Text(page, "txtTenderNITNo"));
+        Assert.Equal("15/03/2026", Site.Text(page, "txtTenderNITDate"));
+        Assert.Equal("1250000.5", Site.Text(page, "txtTenderAmt"));
+    }
+
+    [Fact]
+    public async Task ChoosingSelectAgainEmptiesEveryListAndBoxBelow()
+    {
+        string page = await Site.Choose(await ChooseTender(), "ddlULB", "0");
+
+        foreach (string list in new[] { "ddlDumpsite", "ddlNamoftheWork", "ddlTenderID" })
+            Assert.Equal(new[] { "0=--Select--" }, Site.Options(page, list));
+        foreach (string box in new[] { "txtTenderNITNo", "txtTenderNITDate", "txtTenderAmt" })
+            Assert.Equal("", Site.Text(page, box));
+    }
+
+    // ULB, dumpsite, work and tender 1, each through its own postback.
+    private static async Task<string> ChooseTender()
+    {
+        string page = await Site.Get();
+        foreach (string list in new[] { "ddlULB", "ddlDumpsite", "ddlNamoftheWork", "ddlTenderID" })
+            page = await Site.Choose(page, list, "1");
+        return page;
+    }
 }
