@@ -3,8 +3,8 @@
 # and stops it, whatever the result. The site's database starts anew from schema.sql.
 root=$(cd "$(dirname "$0")" && pwd)
 export PORT=${TEST_PORT:-8090}
-export SITE_URL=http://127.0.0.1:$PORT/
-rm -f "$root/src/App_Data/sbm.db"
+export SITE_URL=http://127.0.0.1:$PORT/ SITE_DB=$root/src/App_Data/sbm.db
+rm -f "$SITE_DB"
 "$root/start.sh" &
 site=$!
 trap 'kill $site; wait $site' EXIT

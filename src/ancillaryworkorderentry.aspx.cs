@@ -30,6 +30,7 @@ namespace sbm
         protected CalendarExtender CalendarExtender15;
         protected TextBox txtworkorderdate;
         protected ImageButton ImageButton15;
+        protected Button btnSubmit;
 
         protected void Page_Load(object sender, EventArgs e)
         {
@@ -77,6 +78,30 @@ namespace sbm
                     txtTenderAmt.Text = reader.GetDouble(2).ToString();
                 }
             }
+        }
+
+        // Stores the chosen tender's work order; the date, when given, must be in the calendar's Format.
+        protected void btnSubmit_Click(object sender, EventArgs e)
+        {
+            if (!IsValid)
+                return;
+            DateTime date = DateTime.MinValue;
+            string message = "Work order saved.";
+            if (ddlTenderID.SelectedValue == "0")
+                message = "Choose a tender first.";
+            else if (txtworkorderdate.Text != "" && !DateTime.TryParseExact(txtworkorderdate.Text, CalendarExtender15.Format, CultureInfo.InvariantCulture, DateTimeStyles.None, out date))
+                message = "Enter the work order date as dd/mm/yyyy.";
+            else
+                using (SqliteConnection connection = Connect())
+                using (SqliteCommand command = new SqliteCommand("INSERT INTO work_order (tender_id, issued, work_order_no, work_order_date) VALUES (@tender, @issued, @no, @date)", connection))
+                {
+                    command.Parameters.AddWithValue("@tender", ddlTenderID.SelectedValue);
+                    command.Parameters.AddWithValue("@issued", ddlworkorderissued.SelectedValue);
+                    command.Parameters.AddWithValue("@no", txtworkorderno.Text);
+                    command.Parameters.AddWithValue("@date", txtworkorderdate.Text == "" ? "" : date.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture));
+                    command.ExecuteNonQuery();
+                }
+            ClientScript.RegisterStartupScript(GetType(), "alert", "alert('" + message + "');", true);
         }
 
         private static SqliteConnection Connect()

@@ -835,6 +835,31 @@ namespace ASP
         [DebuggerNonUserCodeAttribute()]
         private System.Web.UI.LiteralControl __BuildControl__control226() {
             System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n                                                </td>\r\n                                            </tr>\r\n                                            <tr height=\"60px\">\r\n                                                <td align=\"center\" colspan=\"4\">\r\n                                                    ");
+            return @__ctrl;
+        }
+        
+        /// <summary>
+        /// This button records the work order of the chosen tender.
+        /// </summary>
+        [DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Button __BuildControlbtnSubmit() {
+            System.Web.UI.WebControls.Button @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.Button();
+            this.btnSubmit = @__ctrl;
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "btnSubmit";
+            @__ctrl.Text = "Submit";
+            @__ctrl.CssClass = "btn btn-primary";
+            @__ctrl.Click -= new System.EventHandler(this.btnSubmit_Click);
+            @__ctrl.Click += new System.EventHandler(this.btnSubmit_Click);
+            return @__ctrl;
+        }
+        
+        [DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control227() {
+            System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new System.Web.UI.LiteralControl("\r\n                                                </td>\r\n                                            </tr>\r\n                                        </table>\r\n         </div>\r\n\t\t</div>\r\n\t</div>\r\n");
             return @__ctrl;
         }
@@ -876,6 +901,8 @@ namespace ASP
             @__parser.AddParsedSubObject(this.__BuildControl__control222());
             @__parser.AddParsedSubObject(this.__BuildControldiv2());
             @__parser.AddParsedSubObject(this.__BuildControl__control226());
+            @__parser.AddParsedSubObject(this.__BuildControlbtnSubmit());
+            @__parser.AddParsedSubObject(this.__BuildControl__control227());
             return @__ctrl;
         }
         

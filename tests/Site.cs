@@ -1,12 +1,14 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.Linq;
 using System.Net;
 using System.Net.Http;
 using System.Text.RegularExpressions;
 using System.Threading.Tasks;
 
-// The started site, reached over HTTP as a browser would: test.sh sets SITE_URL.
+// The started site, reached over HTTP as a browser would, and its database file: test.sh sets
+// SITE_URL and SITE_DB.
 public static class Site
 {
     public static readonly HttpClient Client = new HttpClient { BaseAddress = new Uri(Environment.GetEnvironmentVariable("SITE_URL") ?? "http://127.0.0.1:8090/") };
@@ -55,6 +57,18 @@ public static class Site
     // The value of a text box.
     public static string Text(string page, string id) =>
         Attribute(Regex.Match(page, "<input [^>]*id=\"" + id + "\"[^>]*>").Value, "value") ?? "";
+
+    // The rows of a query on the site's database, as the sqlite3 command prints them.
+    public static string Query(string sql)
+    {
+        var start = new ProcessStartInfo("sqlite3") { RedirectStandardOutput = true };
+        start.ArgumentList.Add(Environment.GetEnvironmentVariable("SITE_DB"));
+        start.ArgumentList.Add(sql);
+        using Process sqlite = Process.Start(start);
+        string rows = sqlite.StandardOutput.ReadToEnd();
+        sqlite.WaitForExit();
+        return rows;
+    }
 
     public static string Attribute(string tag, string name)
     {

@@ -74,6 +74,34 @@ public class WorkOrderEntryTests
             Assert.Equal("", Site.Text(page, box));
     }
 
+    [Fact]
+    public async Task SubmitSavesTheWorkOrderOfTheChosenTender()
+    {
+        string page = await Site.Post(await ChooseTender(),
+            ("ddlworkorderissued", "No"), ("txtworkorderno", "WO/EF/77"), ("txtworkorderdate", "20/12/2026"), ("btnSubmit", "Submit"));
+
+        Assert.Contains("alert('Work order saved.');", page);
+        Assert.Contains("1|No|WO/EF/77|2026-12-20\n", Site.Query("SELECT tender_id, issued, work_order_no, work_order_date FROM work_order"));
+    }
+
+    [Fact]
+    public async Task SubmitStoresNothingWithAWrongDateOrNoTender()
+    {
+        string count = Site.Query("SELECT count(*) FROM work_order");
+        var cases = new[] {
+            (Page: await ChooseTender(), Date: "2026-12-20", Alert: "alert('Enter the work order date as dd/mm/yyyy.');"),
+            (Page: await Site.Get(), Date: "20/12/2026", Alert: "alert('Choose a tender first.');"),
+        };
+
+        foreach (var (before, date, alert) in cases)
+        {
+            string page = await Site.Post(before, ("txtworkorderno", "WO/EF/78"), ("txtworkorderdate", date), ("btnSubmit", "Submit"));
+
+            Assert.Contains(alert, page);
+            Assert.Equal(count, Site.Query("SELECT count(*) FROM work_order"));
+        }
+    }
+
     // ULB, dumpsite, work and tender 1, each through its own postback.
     private static async Task<string> ChooseTender()
     {

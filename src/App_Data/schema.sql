@@ -26,6 +26,15 @@ CREATE TABLE tender (
     amount REAL NOT NULL
 );
 
+-- work_order_date is kept as yyyy-MM-dd, or empty when none was entered.
+CREATE TABLE work_order (
+    work_order_id INTEGER PRIMARY KEY,
+    tender_id INTEGER NOT NULL REFERENCES tender (tender_id),
+    issued TEXT NOT NULL,
+    work_order_no TEXT NOT NULL,
+    work_order_date TEXT NOT NULL
+);
+
 INSERT INTO ulb VALUES (1, 'Eastfield Municipality'), (2, 'Westbrook Corporation');
 INSERT INTO dumpsite VALUES (1, 1, 'Eastfield North Dumpsite'), (2, 1, 'Eastfield South Dumpsite'), (3, 2, 'Westbrook Dumpsite');
 INSERT INTO work VALUES
