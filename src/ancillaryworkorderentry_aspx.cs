@@ -47,9 +47,7 @@ namespace ASP
             this.A923 = @__ctrl;
             @__ctrl.ID = "A923";
             @__ctrl.HRef = "reportscaleupplanlegacywaste_dtlrdf.aspx";
-            System.Web.UI.LiteralControl __ctrl1;
-            __ctrl1 = this.__BuildControl__control202();
-            ((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(__ctrl1);
+            ((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(this.__BuildControl__control202());
             __PageInspector_SetTraceData(new object[] {
                 @__ctrl,
                 null,
@@ -460,27 +458,16 @@ namespace ASP
             @__ctrl.TemplateControl = this;
             @__ctrl.ID = "div1";
             ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "display:inline");
-            System.Web.UI.LiteralControl __ctrl1;
-            __ctrl1 = this.__BuildControl__control212();
-            ((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(__ctrl1);
-            AjaxControlToolkit.CalendarExtender __ctrl2;
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(this.__BuildControl__control212());
             // The extender is added before the TextBox it targets. That is allowed because the
             // target is looked up by ID after all children of div1 exist, not at the moment the
             // extender is added.
-            __ctrl2 = this.__BuildControlCalendarExtender14();
-            ((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(__ctrl2);
-            System.Web.UI.LiteralControl __ctrl3;
-            __ctrl3 = this.__BuildControl__control213();
-            ((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(__ctrl3);
-            System.Web.UI.WebControls.TextBox __ctrl4;
-            __ctrl4 = this.__BuildControltxtTenderNITDate();
-            ((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(__ctrl4);
-            System.Web.UI.WebControls.ImageButton __ctrl5;
-            __ctrl5 = this.__BuildControlImageButton14();
-            ((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(__ctrl5);
-            System.Web.UI.LiteralControl __ctrl6;
-            __ctrl6 = this.__BuildControl__control214();
-            ((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(__ctrl6);
+            @__parser.AddParsedSubObject(this.__BuildControlCalendarExtender14());
+            @__parser.AddParsedSubObject(this.__BuildControl__control213());
+            @__parser.AddParsedSubObject(this.__BuildControltxtTenderNITDate());
+            @__parser.AddParsedSubObject(this.__BuildControlImageButton14());
+            @__parser.AddParsedSubObject(this.__BuildControl__control214());
             __PageInspector_SetTraceData(new object[] {
             @__ctrl,
             null,
