@@ -904,7 +904,7 @@ namespace ASP
         [DebuggerNonUserCodeAttribute()]
         public ancillaryworkorderentry_aspx() {
             // Without the path, "~/images/cal.gif" would be sent to the browser unresolved.
-            ((global::sbm.ancillaryworkorderentry)(this)).AppRelativeVirtualPath = "~/ancillaryworkorderentry.aspx";
+            this.AppRelativeVirtualPath = "~/ancillaryworkorderentry.aspx";
         }
         
         [DebuggerNonUserCodeAttribute()]
